@@ -13,14 +13,11 @@ namespace TestParam
 
             recSize[0] = 5;
             int i;
-            double j = 0;
             // The caller's buf needs at least ten elements, or this throws
             // IndexOutOfRangeException.
             for (i=0; i<10; i=i+1)
             {
-                buf[i] = j;  //buf 由 0~9 依序給0, 0.1, 0.2, ... 0.9
-                // Repeated adding drifts, so later values only approximate exact tenths.
-                j = j + 0.1 ;  
+                buf[i] = i / 10.0;  //buf 由 0~9 依序給0, 0.1, 0.2, ... 0.9
             }
             return 3;
         }
